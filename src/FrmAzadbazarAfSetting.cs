@@ -104,7 +104,7 @@ namespace Obsalin
                     IntervalDetailMin.Text = "1";
                 if (IntervalDetailMax.Text == "０")
                     IntervalDetailMax.Text = "1";
-                if (StringHelper.Right(FilterUrls.Text, 1) == ";;")
+                if (StringHelper.Right(FilterUrls.Text, 1) == ";")
                     FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
 
                 step = 3;
@@ -119,7 +119,7 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
