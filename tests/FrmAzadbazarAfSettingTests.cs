@@ -9,10 +9,10 @@ public class FrmAzadbazarAfSettingTests
 {
     static T Get<T>(Form form, string name)
     {
-        Type type = typeof(FrmAzadbazarAfSetting);
-        while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
-            type = type.BaseType;
-        return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        FieldInfo field = null;
+        for (Type type = typeof(FrmAzadbazarAfSetting); field == null; type = type.BaseType)
+            field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+        return (T)field.GetValue(form);
     }
 
     static string Text(Form form, string name) => Get<Control>(form, name).Text;
