@@ -122,7 +122,6 @@ namespace Obsalin
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);
-            this.TabFilters.PerformLayout();
             this.ResumeLayout(false);
         }
     }
