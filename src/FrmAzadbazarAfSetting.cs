@@ -92,17 +92,17 @@ namespace Obsalin
                 Session.Cfg.PhoneFormat = PhoneFormat.Text;
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 step = 2;
-                if (IntervalListMin.Text == "０")
+                if (IntervalListMin.Text == "0")
                     IntervalListMin.Text = "1";
-                if (IntervalListMax.Text == "０")
+                if (IntervalListMax.Text == "0")
                     IntervalListMax.Text = "1";
-                if (IntervalNextPageMin.Text == "０")
+                if (IntervalNextPageMin.Text == "0")
                     IntervalNextPageMin.Text = "1";
-                if (IntervalNextPageMax.Text == "０")
+                if (IntervalNextPageMax.Text == "0")
                     IntervalNextPageMax.Text = "1";
-                if (IntervalDetailMin.Text == "０")
+                if (IntervalDetailMin.Text == "0")
                     IntervalDetailMin.Text = "1";
-                if (IntervalDetailMax.Text == "０")
+                if (IntervalDetailMax.Text == "0")
                     IntervalDetailMax.Text = "1";
                 if (StringHelper.Right(FilterUrls.Text, 1) == ";")
                     FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
@@ -182,7 +182,7 @@ namespace Obsalin
 
             try
             {
-                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("؛", "");
+                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("؛", ";");
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 
                 if (string.IsNullOrEmpty(PhoneFormat.Text) == false

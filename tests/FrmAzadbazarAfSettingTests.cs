@@ -51,7 +51,7 @@ public class FrmAzadbazarAfSettingTests
         using (FrmAzadbazarAfSetting form = Open(session))
         {
             Get<ComboBox>(form, "PhoneFormat").SelectedIndex = 0;
-            Type(form, "FilterPhoneInitial", "70;7؛9");
+            Type(form, "FilterPhoneInitial", "70؛79");
             Assert.Equal("70;79", Text(form, "FilterPhoneInitial"));
             Assert.Equal("70;79", session.Cfg.FilterPhoneInitial);
             Assert.Equal("+9370اتیا+9379ات " + CT.Current.PhoneInitial, Text(form, "FilterPhoneInitialInfo"));
@@ -89,7 +89,7 @@ public class FrmAzadbazarAfSettingTests
             Type(form, "Username", "ali");
             Type(form, "Password", "secret");
             Type(form, "IntervalListMin", "2");
-            Type(form, "IntervalDetailMax", "０");
+            Type(form, "IntervalDetailMax", "0");
             Type(form, "FilterUrls", "a.com;b.com;");
             Get<Button>(form, "btnOK").PerformClick();
 
