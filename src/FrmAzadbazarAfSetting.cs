@@ -171,7 +171,7 @@ namespace Obsalin
             LblIntervalNextPage.Text = ct.NextPage;
             LblIntervalDetail.Text = ct.GetDetail;
             LblSecond1.Text = LblSecond2.Text = LblSecond3.Text = ct.Seconds;
-            LblFilterUrls.Text = ct.FilterBlockedUrls; ;
+            LblFilterUrls.Text = ct.FilterBlockedUrls;
             BtnReset.Text = ct.ResetDefault;
         }
 
