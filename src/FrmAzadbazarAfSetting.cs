@@ -75,8 +75,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings cfg = new AppSettings();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -192,9 +191,8 @@ namespace Obsalin
 
                     if (string.IsNullOrEmpty(FilterPhoneInitial.Text) == false)
                     {
-                        var temps = FilterPhoneInitial.Text.Split(new[] { ";" }, StringSplitOptions.None);
                         List<string> list = new List<string>();
-                        foreach (string tmp in temps)
+                        foreach (string tmp in FilterPhoneInitial.Text.Split(new[] { ";" }, StringSplitOptions.None))
                         {
                             list.Add(phoneFormatUseInitial + tmp + "ات");
                         }
