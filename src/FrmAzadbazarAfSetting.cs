@@ -192,9 +192,9 @@ namespace Obsalin
                     if (string.IsNullOrEmpty(FilterPhoneInitial.Text) == false)
                     {
                         List<string> list = new List<string>();
-                        foreach (string tmp in FilterPhoneInitial.Text.Split(new[] { ";" }, StringSplitOptions.None))
+                        foreach (string initial in FilterPhoneInitial.Text.Split(new[] { ";" }, StringSplitOptions.None))
                         {
-                            list.Add(phoneFormatUseInitial + tmp + "ات");
+                            list.Add(phoneFormatUseInitial + initial + "ات");
                         }
 
                         errorText = string.Join("یا", list);
